@@ -1,5 +1,4 @@
 using System;
-using NorlaRex.Utilities.InterfaceDef;
 
 namespace NorlaRex.Utilities.InterfaceDef.Example
 {
